@@ -1,0 +1,12 @@
+using NordaNix;
+using System.Windows;
+
+namespace NordaNix
+{
+    /// <summary>
+    /// App.xaml の相互作用ロジック
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+}

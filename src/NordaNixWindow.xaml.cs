@@ -1,0 +1,78 @@
+using System.Windows.Controls;
+
+namespace NordaNix
+{
+    using System.ComponentModel;
+    using System.Windows;
+
+    /// <summary>
+    /// NordaNixWindow.xaml の相互作用ロジック
+    /// </summary>
+    public partial class NordaNixMainWindow : Window
+    {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public NordaNixMainWindow()
+        {
+            // Builds the XAML tree and wires the Loaded and Closing handlers declared there.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 初期化処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+            // Runs on Loaded so the splash can be modal over an already shown window; the lambda
+            // receives a progress reporter for messages shown on the splash.
+            SplashWindow.DoWorkWithModal(
+                this,
+                progress =>
+                {
+                    //-----------------------------------
+                    // リソースの読み込み
+                    //-----------------------------------
+                    progress.Report(Properties.Resources.MSG_INITIAL);
+
+                    // インスタンス取得しにいくだけ
+                    NordaNix.SDFC.SForceUtils.getInstance();
+                }
+            );
+
+            return;
+        }
+
+        /// <summary>
+        /// ウィンドウの終了前処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void Window_Closing(object sender, CancelEventArgs e)
+        {
+            // 終了確認ダイアログを表示した結果
+            if (Confirm(Properties.Resources.MSG_CONFIRM_EXIT) == MessageBoxResult.Cancel)
+            {
+                // キャンセル
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>
+        /// 確認メッセージを表示
+        /// </summary>
+        /// <param name="message">確認メッセージ</param>
+        /// <returns>結果</returns>
+        private MessageBoxResult Confirm(string message)
+        {
+            // Caption and message come from resources, so the dialog text follows the resource
+            // culture.
+            var tmpCaption = Properties.Resources.MSG_CONFIRM_CAPTION;
+            // OKCancel is required: the Closing handler cancels only on Cancel, so any other
+            // result lets the window close.
+            return NordaNix.UI.MessageBox.Show(this, tmpCaption, message, MessageBoxButton.OKCancel);
+        }
+    }
+}
