@@ -446,8 +446,10 @@ namespace NordaNix.SDFC {
             try {
                 Debug.WriteLine("Cancelled:{0} Error:{1} UserState:{2}", e.Cancelled, e.Error, e.UserState);
 
-                // The next chunk is requested before this one is logged, so fetching continues in
-                // the background.
+                // The chunk's records are added before the next chunk is requested, so the chunks
+                // keep their order and only one callback adds at a time; fetching then continues in
+                // the background while this one is logged.
+                this.queryAsyncResult.AddRange(e.Result.records);
                 if (!e.Result.done) {
                     sforceService.queryMoreAsync(e.Result.queryLocator);
                 }
@@ -467,6 +469,7 @@ namespace NordaNix.SDFC {
             try {
                 Debug.WriteLine("Cancelled:{0} Error:{1} UserState:{2}", e.Cancelled, e.Error, e.UserState);
 
+                this.queryAsyncResult.AddRange(e.Result.records);
                 if (!e.Result.done) {
                     sforceService.queryMoreAsync(e.Result.queryLocator);
                 }
