@@ -2,6 +2,7 @@ using System.Windows.Controls;
 
 namespace NordaNix
 {
+    using System;
     using System.ComponentModel;
     using System.Windows;
 
@@ -42,7 +43,31 @@ namespace NordaNix
                 }
             );
 
+            // Opens the login window, filled from what "Remember me" saved, as a dialog: its Login
+            // button sets DialogResult.
+            Properties.Settings settings = Properties.Settings.Default;
+            LoginWindow loginWindow = new LoginWindow(settings.enviroment, settings.username,
+                DecodeSecurity(settings.password), DecodeSecurity(settings.sectoken));
+            loginWindow.Owner = this;
+            loginWindow.ShowDialog();
+
             return;
+        }
+
+        /// <summary>
+        /// Gives back a text that LoginWindow saved encrypted. Nothing saved, or a text that can't
+        /// be decrypted, gives an empty string.
+        /// </summary>
+        private static string DecodeSecurity(string encodedText)
+        {
+            try
+            {
+                return Cipher.Decrypt(encodedText, LoginWindow.Securitykey);
+            }
+            catch (Exception)
+            {
+                return "";
+            }
         }
 
         /// <summary>
