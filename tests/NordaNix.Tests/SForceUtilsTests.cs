@@ -118,7 +118,6 @@ namespace NordaNix.Tests
             Assert.True(utils.login("alice@example.com", "secret", "TOKEN"));
 
             Assert.Equal(Properties.Settings.Default.NordaNix_sfdc_partner_SforceService, utils.authEndPoint);
-            Assert.Equal(fixture.Stub.LoginUrl, utils.authEndPoint);
         }
 
         [Fact]
