@@ -421,6 +421,9 @@ namespace NordaNix.SDFC {
 
         public void queryAsync(string soqlQuery) {
             try {
+                // Removed first, so each handler is attached once to this service.
+                sforceService.queryCompleted -= new NordaNix.sfdc_partner.queryCompletedEventHandler(onQueryCompleted);
+                sforceService.queryMoreCompleted -= new NordaNix.sfdc_partner.queryMoreCompletedEventHandler(onQueryMoreCompleted);
                 sforceService.queryCompleted += new NordaNix.sfdc_partner.queryCompletedEventHandler(onQueryCompleted);
                 sforceService.queryMoreCompleted += new NordaNix.sfdc_partner.queryMoreCompletedEventHandler(onQueryMoreCompleted);
 
@@ -449,11 +452,13 @@ namespace NordaNix.SDFC {
                 // The chunk's records are added before the next chunk is requested, so the chunks
                 // keep their order and only one callback adds at a time; fetching then continues in
                 // the background while this one is logged.
-                this.queryAsyncResult.AddRange(e.Result.records);
+                // An empty result (size 0) comes without records, and adds nothing.
+                sObject[] records = e.Result.records ?? new sObject[0];
+                this.queryAsyncResult.AddRange(records);
                 if (!e.Result.done) {
                     sforceService.queryMoreAsync(e.Result.queryLocator);
                 }
-                Console.WriteLine(string.Format("got {0} rows in this chunk", e.Result.records.Length));
+                Console.WriteLine(string.Format("got {0} rows in this chunk", records.Length));
 
                 // The waiter is released only on the final chunk. An exception before this point
                 // leaves WaitOne blocked.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Web.Services.Protocols;
 using System.Xml.Linq;
 using NordaNix.SDFC;
@@ -73,23 +74,18 @@ namespace NordaNix.Tests
             Assert.True(utils.login(fixture.Stub.LoginUrl, "alice@example.com", "secret", "TOKEN"));
         }
 
-        /// <summary>
-        /// What the action prints; a line that a pool thread prints after it returns is waited
-        /// for, up to a few seconds, while lines do not match until.
-        /// </summary>
-        private static string[] Printed(Action action, Func<string[], bool> until = null)
+        /// <summary>What the action prints, line by line.</summary>
+        private static string[] Printed(Action action)
         {
             TextWriter console = Console.Out;
             StringWriter printed = new StringWriter();
             Console.SetOut(printed);
-            Func<string[]> lines = () => printed.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             try
             {
                 action();
-                SpinWait.SpinUntil(() => until == null || until(lines()), 5000);
             }
             finally { Console.SetOut(console); }
-            return lines();
+            return printed.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
         }
 
         [Fact]
@@ -134,15 +130,22 @@ namespace NordaNix.Tests
         }
 
         [Fact]
-        public void QueryAsyncPrintsEveryChunkAndTheWholeCount()
+        public void QueryAsyncPrintsEachCallsChunksOnceAndItsWholeCountEvenWithNoRecords()
         {
             Login();
 
-            Func<string[], int> chunks = lines => lines.Count(l => l == "got 200 rows in this chunk");
-            string[] printed = Printed(() => utils.queryAsync("SELECT Id, Name FROM Account"), lines => chunks(lines) == OrgFixture.Accounts / 200);
+            // Bounded, as a callback that throws leaves queryAsync waiting.
+            string[] printed = Printed(() => Assert.True(Task.Run(() =>
+            {
+                utils.queryAsync("SELECT Id, Name FROM Account");
+                utils.queryAsync("SELECT Id, LastName FROM Contact");
+                // A handler attached twice would print again just after the first released the wait.
+                Thread.Sleep(200);
+            }).Wait(10000)));
 
-            Assert.Equal(OrgFixture.Accounts / 200, chunks(printed));
-            Assert.Contains(OrgFixture.Accounts.ToString(), printed);
+            string[] expected = Enumerable.Repeat("got 200 rows in this chunk", OrgFixture.Accounts / 200)
+                .Concat(new[] { OrgFixture.Accounts.ToString(), "got 0 rows in this chunk", "0" }).ToArray();
+            Assert.Equal(expected, printed.Where(l => l.Length > 0));
         }
 
         [Fact]
