@@ -34,6 +34,7 @@ namespace NordaNix.SDFC {
         private Dictionary<string, DescribeGlobalSObjectResult> listSObjects = null;
         private ManualResetEvent completion = null;
         private List<sObject> queryAsyncResult = null;
+        private Exception queryAsyncError = null;
 
         public SforceService sforceService { get; set; }
         /// <summary>
@@ -342,7 +343,7 @@ namespace NordaNix.SDFC {
                             foreach (XmlNode childNode in node.ChildNodes) {
                                 if (childNode.LocalName.Equals(names[1])) {
                                     System.Console.WriteLine(">>>****: " + names[1]);
-                                    return getXmlNodeInnerText(childNode, soqlItemName.Replace(names[0] + ".", ""));
+                                    return getXmlNodeInnerText(childNode, soqlItemName.Substring(names[0].Length + 1));
                                 }
                             }
                             return "";
@@ -432,10 +433,14 @@ namespace NordaNix.SDFC {
                 sforceService.QueryOptionsValue.batchSize = 200;
                 completion = new ManualResetEvent(false);
                 this.queryAsyncResult = new List<sObject>();
+                this.queryAsyncError = null;
                 sforceService.queryAsync(soqlQuery);
 
-                // Blocks the calling thread until a callback sees a chunk with done set.
+                // Blocks the calling thread until a callback sees a chunk with done set, or fails.
                 completion.WaitOne();
+                if (this.queryAsyncError != null) {
+                    throw this.queryAsyncError;
+                }
                 System.Console.WriteLine(this.queryAsyncResult.Count);
 
             } catch (Exception ex) {
@@ -460,13 +465,13 @@ namespace NordaNix.SDFC {
                 }
                 Console.WriteLine(string.Format("got {0} rows in this chunk", records.Length));
 
-                // The waiter is released only on the final chunk. An exception before this point
-                // leaves WaitOne blocked.
+                // The waiter is released on the final chunk, or with the error when the call failed.
                 if (e.Result.done) {
                     completion.Set();
                 }
             } catch (Exception ex) {
-                throw ex;
+                this.queryAsyncError = e.Error ?? ex;
+                completion.Set();
             }
         }
 
@@ -485,7 +490,8 @@ namespace NordaNix.SDFC {
                     completion.Set();
                 }
             } catch(Exception ex) {
-                throw ex;
+                this.queryAsyncError = e.Error ?? ex;
+                completion.Set();
             }
         }
 

@@ -134,7 +134,7 @@ namespace NordaNix.Tests
         {
             Login();
 
-            // Bounded, as a callback that throws leaves queryAsync waiting.
+            // Bounded, so that a call left waiting fails the test rather than hanging it.
             string[] printed = Printed(() => Assert.True(Task.Run(() =>
             {
                 utils.queryAsync("SELECT Id, Name FROM Account");
@@ -146,6 +146,9 @@ namespace NordaNix.Tests
             string[] expected = Enumerable.Repeat("got 200 rows in this chunk", OrgFixture.Accounts / 200)
                 .Concat(new[] { OrgFixture.Accounts.ToString(), "got 0 rows in this chunk", "0" }).ToArray();
             Assert.Equal(expected, printed.Where(l => l.Length > 0));
+
+            // A failed query reaches the caller, instead of leaving it waiting.
+            Assert.True(Task.Run(() => Assert.Throws<SoapException>(() => utils.queryAsync("SELECT Id FROM Opportunity"))).Wait(10000));
         }
 
         [Fact]
