@@ -153,9 +153,9 @@ namespace NordaNix
 		public static MessageBoxResult MessageBox(Window owner, string caption, string message, string message2 = "", Dictionary<string, object> options = null)
 		{
 			MessageWindow window = new MessageWindow();
-            window._caption = caption;
-            window._messageText = message;
-            window._messageText2 = message2;
+            window.caption = caption;
+            window.messageText = message;
+            window.messageText2 = message2;
 			window.Owner = owner;
 
 			if (options != null)
@@ -165,7 +165,7 @@ namespace NordaNix
 				object value = getValue(options, "needBackup");
 				if (value != null)
 				{
-                    window._needBackup = (bool)value;
+                    window.needBackup = (bool)value;
                     // The file name and format groups appear only when a backup is requested,
                     // matching the checkbox handler.
                     window.backupFileName.Visibility = window._needBackup ? Visibility.Visible : Visibility.Hidden;

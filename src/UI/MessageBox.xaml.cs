@@ -78,10 +78,10 @@ namespace NordaNix.UI {
                 mb.Cancel.Visibility = Visibility.Visible;
             }
 
-            // The backing fields are written directly, so no PropertyChanged is raised. The values
-            // are in place before ShowDialog, when the bindings read them.
-            mb._caption = caption;
-            mb._messageText = message;
+            // Set through the properties: the bindings already read the fields when the constructor
+            // set DataContext, so only PropertyChanged brings them the new values.
+            mb.caption = caption;
+            mb.messageText = message;
             mb.Owner = owner;
 
             // ShowDialog blocks until one of the click handlers, or the title bar, closes the
