@@ -93,11 +93,9 @@ namespace NordaNix
         private MessageBoxResult Confirm(string message)
         {
             // Caption and message come from resources, so the dialog text follows the resource
-            // culture.
-            var tmpCaption = Properties.Resources.MSG_CONFIRM_CAPTION;
-            // OKCancel is required: the Closing handler cancels only on Cancel, so any other
-            // result lets the window close.
-            return NordaNix.UI.MessageBox.Show(this, tmpCaption, message, MessageBoxButton.OKCancel);
+            // culture. OKCancel is required: the Closing handler cancels only on Cancel, so any
+            // other result lets the window close.
+            return NordaNix.UI.MessageBox.Show(this, Properties.Resources.MSG_CONFIRM_CAPTION, message, MessageBoxButton.OKCancel);
         }
     }
 }

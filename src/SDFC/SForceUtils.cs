@@ -198,9 +198,6 @@ namespace NordaNix.SDFC {
                     return null;
                 }
 
-                // メタデータ　ServiceクラスのInstanceを作成
-                sfdc_metadata.Metadata metadata = new sfdc_metadata.Metadata();
-
                 // MetadataServiceのインスタンスを取得
                 MetadataService metadataService = new MetadataService();
                 metadataService.SessionHeaderValue = new sfdc_metadata.SessionHeader();
@@ -330,7 +327,6 @@ namespace NordaNix.SDFC {
         /// </summary>
         public static string getXmlNodeInnerText(XmlNode node, string soqlItemName) {
             try {
-                XmlDocument xmlDoc = new XmlDocument();
                 string[] names = soqlItemName.Split('.');
                 if (names.Length == 1) {
                     if (node.LocalName.Equals(names[0])) {
