@@ -19,7 +19,7 @@ namespace NordaNix
             public string url { set; get; }
             public string env { set; get; }
         }
-        private ObservableCollection<SFDC_EnvUrl> _envurl_;
+        private ObservableCollection<SFDC_EnvUrl> _env_url;
         private string _environment;
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace NordaNix
         {
             try
             {
-                _envurl_ = new ObservableCollection<SFDC_EnvUrl>()
+                _env_url = new ObservableCollection<SFDC_EnvUrl>()
                 {
                     new SFDC_EnvUrl() { url = Properties.Resources.ENV_PRODUCTION_URL, env = Properties.Resources.ENV_PRODUCTION },
                     new SFDC_EnvUrl() { url = Properties.Resources.ENV_SANDBOX_URL, env = Properties.Resources.ENV_SANDBOX }
@@ -41,7 +41,7 @@ namespace NordaNix
             catch (Exception) { throw; }
         }
 
-        new public event PropertyChangedEventHandler PropertyChanged = null;
+        public event PropertyChangedEventHandler PropertyChanged = null;
 
         private string _username = "";
 		private string _password = "";
@@ -106,10 +106,10 @@ namespace NordaNix
 		
         public ObservableCollection<SFDC_EnvUrl> env_url {
             get {
-                return this._envurl_;
+                return this._env_url;
             }
             set {
-                this._envurl_ = value;
+                this._env_url = value;
 				this.OnPropertyChanged("env_url");
             }
         }
