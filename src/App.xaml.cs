@@ -1,4 +1,3 @@
-using NordaNix;
 using System.Windows;
 
 namespace NordaNix

@@ -24,7 +24,7 @@ namespace NordaNix
             catch(Exception) { throw; }
         }
 
-        new public event PropertyChangedEventHandler PropertyChanged = null;
+        public event PropertyChangedEventHandler PropertyChanged = null;
 
         private string _caption = "MessageBox";
         private string _messageText = "";
